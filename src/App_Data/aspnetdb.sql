@@ -1,9 +1,7 @@
-CREATE TABLE Users (pId TEXT PRIMARY KEY, Username TEXT NOT NULL, ApplicationName TEXT NOT NULL, Email TEXT,
-  Comment TEXT, Password TEXT NOT NULL, PasswordQuestion TEXT, PasswordAnswer TEXT, IsApproved BOOLEAN,
-  LastActivityDate DATETIME, LastLoginDate DATETIME, LastPasswordChangedDate DATETIME, CreationDate DATETIME,
-  IsLockedOut BOOLEAN, LastLockedOutDate DATETIME, FailedPasswordAttemptCount INTEGER,
-  FailedPasswordAttemptWindowStart DATETIME, FailedPasswordAnswerAttemptCount INTEGER,
-  FailedPasswordAnswerAttemptWindowStart DATETIME, UNIQUE (Username, ApplicationName));
-CREATE TABLE Roles (Rolename TEXT NOT NULL, ApplicationName TEXT NOT NULL, PRIMARY KEY (Rolename, ApplicationName));
-CREATE TABLE UsersInRoles (Username TEXT NOT NULL, Rolename TEXT NOT NULL, ApplicationName TEXT NOT NULL,
-  PRIMARY KEY (Username, Rolename, ApplicationName));
+CREATE TABLE Users (pId TEXT PRIMARY KEY, Username TEXT, ApplicationName TEXT, Email TEXT, Comment TEXT, Password TEXT,
+  PasswordQuestion TEXT, PasswordAnswer TEXT, IsApproved BOOLEAN, LastActivityDate DATETIME, LastLoginDate DATETIME,
+  LastPasswordChangedDate DATETIME, CreationDate DATETIME, IsLockedOut BOOLEAN, LastLockedOutDate DATETIME,
+  FailedPasswordAttemptCount INTEGER, FailedPasswordAttemptWindowStart DATETIME,
+  FailedPasswordAnswerAttemptCount INTEGER, FailedPasswordAnswerAttemptWindowStart DATETIME);
+CREATE TABLE Roles (Rolename TEXT, ApplicationName TEXT, PRIMARY KEY (Rolename, ApplicationName));
+CREATE TABLE UsersInRoles (Username TEXT, Rolename TEXT, ApplicationName TEXT);
